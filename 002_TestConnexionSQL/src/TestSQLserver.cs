@@ -26,7 +26,7 @@ namespace TestConnexionSQL
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
             // The builder's setters reject null, so a null argument becomes an empty value instead
             // of throwing.
-            builder.DataSource = adresseServeur ?? "";
+            builder.DataSource = (adresseServeur ?? "") + (string.IsNullOrEmpty(port) ? "" : "," + port);
             builder.InitialCatalog = nomBase ?? "";
             builder.UserID = user ?? "";
             builder.Password = pass ?? "";
