@@ -125,6 +125,7 @@ namespace SqlServer
             string sMotDePasse = ChaineLogin(login, 44, true);
             string sBase = ChaineLogin(login, 68, false);
             var reponse = new List<byte>();
+            ushort nEtatFin = 0x0002;
             if (!string.Equals(sUtilisateur, m_sUtilisateur, StringComparison.OrdinalIgnoreCase) || sMotDePasse != m_sMotDePasse)
                 AjouteErreur(reponse, 18456, 14, "Login failed for user '" + sUtilisateur + "'.");
             else if (sBase != "" && !string.Equals(sBase, m_sBase, StringComparison.OrdinalIgnoreCase))
@@ -135,10 +136,9 @@ namespace SqlServer
                 AjouteChaine(ack, NOM_PROGRAMME, 1);
                 ack.AddRange(new byte[] { 16, 0, 0, 0 });
                 AjouteJeton(reponse, 0xAD, ack);
-                AjouteFin(reponse, 0);
-                return reponse.ToArray();
+                nEtatFin = 0;
             }
-            AjouteFin(reponse, 0x0002);
+            AjouteFin(reponse, nEtatFin);
             return reponse.ToArray();
         }
 
