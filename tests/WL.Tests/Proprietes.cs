@@ -28,7 +28,7 @@ namespace WL.Tests
                 VerifieMeme(tabValeurs[i], tabProprietes[i].GetValue(objet));
         }
 
-        public static void VerifieMeme(object attendu, object lu)
+        private static void VerifieMeme(object attendu, object lu)
         {
             if (attendu is string || attendu.GetType().IsValueType) Assert.Equal(attendu, lu);
             else Assert.Same(attendu, lu);
