@@ -5,7 +5,7 @@ namespace WL.Tests
 {
     public class ActionsTests
     {
-        // Job 13 : les actions Velmetia sur les éléments, une forme par type d'élément.
+        // Les actions Velmetia sur les éléments, une forme par type d'élément.
         [Fact]
         public void les_actions_velmetia_rendent_la_valeur_d_action()
         {
@@ -62,7 +62,7 @@ namespace WL.Tests
                 (stock.controleAjoutDonneesBases_Item_Objet(), stock.insertionLignesTablesObjetsComplementaires(), stock.Modif(), stock.Nouveau()));
         }
 
-        // Job 14 : le service d'impression et de facturation.
+        // Le service d'impression et de facturation.
         [Fact]
         public void le_service_d_impression_rend_ses_arguments()
         {
@@ -102,7 +102,7 @@ namespace WL.Tests
             Assert.Equal(("caisse", "srv", "t0k", "20261214", 4900), (sUser, sServeur, sToken, sDate, sPort));
         }
 
-        // Job 15 : les utilitaires de la bibliothèque.
+        // Les utilitaires de la bibliothèque.
         [Fact]
         public void les_utilitaires_rendent_leurs_arguments()
         {

@@ -5,7 +5,7 @@ namespace WL.Tests
 {
     public class ChargementTests
     {
-        // Job 1 : la première classe utilisée ouvre un seul contexte, où les 14 fabriques sont déclarées.
+        // La première classe utilisée ouvre un seul contexte, où les 14 fabriques sont déclarées.
         [Fact]
         public void la_bibliotheque_se_charge_une_fois_avec_ses_quatorze_fabriques()
         {

@@ -11,7 +11,7 @@ namespace WL.Tests
         private delegate bool EnvoiBib(ref object sId, ref bool bModeBib);
         private delegate bool EnvoiTexte(ref string sId);
 
-        // Job 5 : un produit de la borne se remplit, se relit et passe aux appels Velmetia.
+        // Un produit de la borne se remplit, se relit et passe aux appels Velmetia.
         [Fact]
         public void un_produit_borne_garde_ses_donnees_et_passe_a_velmetia()
         {
@@ -29,7 +29,7 @@ namespace WL.Tests
             Assert.Equal(new DateTime(2026, 12, 1), produitRendu.m_dhCreatedAt);
         }
 
-        // Job 9 : les recherches d'articles, de produits et de clients en JSON.
+        // Les recherches d'articles, de produits et de clients en JSON.
         [Fact]
         public void les_recherches_json_rendent_leur_critere_et_un_json_vide()
         {
@@ -60,7 +60,7 @@ namespace WL.Tests
             Assert.Equal("", c0_Main.Quick_getElneTroProduct_AsJson_ALL());
         }
 
-        // Job 10 : l'envoi des données Velmetia vers la borne et retour ; chaque forme rend ses arguments.
+        // L'envoi des données Velmetia vers la borne et retour ; chaque forme rend ses arguments.
         [Fact]
         public void les_envois_vers_la_borne_et_retour_rendent_leurs_arguments()
         {

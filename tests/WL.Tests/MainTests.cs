@@ -5,7 +5,7 @@ namespace WL.Tests
 {
     public class MainTests
     {
-        // Job 6 : les réglages globaux et l'état de la caisse, vus par chaque lecteur.
+        // Les réglages globaux et l'état de la caisse, vus par chaque lecteur.
         [Fact]
         public void les_reglages_globaux_sont_vus_par_chaque_lecteur()
         {
@@ -28,7 +28,7 @@ namespace WL.Tests
             Assert.Equal("Borne 2", c0_Main.mg_sNomVendeurBorne);
         }
 
-        // Job 7 : l'instance principale, ses formes d'appel et l'état de sa requête.
+        // L'instance principale, ses formes d'appel et l'état de sa requête.
         [Fact]
         public void l_instance_principale_porte_l_etat_de_sa_requete()
         {
@@ -66,7 +66,7 @@ namespace WL.Tests
             Assert.Equal(400, main.m_nValCodeRetourHTTP);
         }
 
-        // Job 8 : les paramètres de connexion et la connexion à Velmetia et à la borne.
+        // Les paramètres de connexion et la connexion à Velmetia et à la borne.
         [Fact]
         public void les_parametres_de_connexion_reviennent_chacun_a_sa_place()
         {
@@ -81,7 +81,7 @@ namespace WL.Tests
             Assert.False(c0_Main.ConnecterBorne());
         }
 
-        // Job 12 : le fichier INI, le journal et les images des articles.
+        // Le fichier INI, le journal et les images des articles.
         [Fact]
         public void ini_journal_et_images_rendent_leurs_arguments()
         {

@@ -4,7 +4,7 @@ namespace WL.Tests
 {
     public class SnackingTests
     {
-        // Job 2 : une ligne de caisse garde ses données ; sa clé se compose et se lit.
+        // Une ligne de caisse garde ses données ; sa clé se compose et se lit.
         [Fact]
         public void une_ligne_de_caisse_garde_ses_donnees_et_compose_sa_cle()
         {
@@ -21,7 +21,7 @@ namespace WL.Tests
             Assert.Equal(new object[] { "P1", 42L, "Burger", 3 }, new[] { cleParent, idArt, def, etape });
         }
 
-        // Job 3 : un menu, ses prix, sa propre ligne (un objet article) et ses lignes d'articles.
+        // Un menu, ses prix, sa propre ligne (un objet article) et ses lignes d'articles.
         [Fact]
         public void un_menu_garde_ses_prix_sa_ligne_et_ses_lignes_articles()
         {
@@ -43,7 +43,7 @@ namespace WL.Tests
             Assert.Equal(12.5, menu.rPrixTotalMenu);
         }
 
-        // Job 4 : un article composé et ses composants.
+        // Un article composé et ses composants.
         [Fact]
         public void une_nomenclature_garde_ses_composants()
         {
@@ -59,7 +59,7 @@ namespace WL.Tests
             Assert.Equal(0.80m, composant.moPrixTTC);
         }
 
-        // Job 11 : les lignes de caisse tenues par la bibliothèque.
+        // Les lignes de caisse tenues par la bibliothèque.
         [Fact]
         public void les_lignes_de_caisse_passent_par_la_bibliotheque()
         {
