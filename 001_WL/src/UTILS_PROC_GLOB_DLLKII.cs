@@ -32,7 +32,7 @@ namespace WL
             // The ulong selects the target procedure and is shared by every overload of one name.
             // The last argument is 1 in every wrapper that reads a result and 0 in the void ones,
             // so it has to change together with the return type.
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570278026ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570278026ul, 0x70000, 1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             // bool is a value type, so Convert.ChangeType throws InvalidCastException when the
             // returned value is null; a missing result shows up as an exception, not as false. A
@@ -43,7 +43,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idArtVelmetia);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570278026ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570278026ul, 0x70000, 1);
             // The caller's variable is overwritten with whatever slot 0 holds after the call. Its
             // runtime type can differ from the value that was passed in.
             idArtVelmetia = LiaisonInstance.pGetParam(0);
@@ -60,7 +60,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idArtVelmetia);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570278026ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570278026ul, 0x70000, 1);
             idArtVelmetia = LiaisonInstance.pGetParam(0);
             // This is an unboxing cast, so it throws InvalidCastException if slot 1 comes back as
             // anything but a boxed bool, null included.
@@ -72,7 +72,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idFamSnackVelmetia);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570409098ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570409098ul, 0x70000, 1);
             idFamSnackVelmetia = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -82,7 +82,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idFamSnackVelmetia);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570409098ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570409098ul, 0x70000, 1);
             idFamSnackVelmetia = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -92,7 +92,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570474634ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570474634ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -102,7 +102,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570474634ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570474634ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -112,7 +112,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570540170ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570540170ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -122,7 +122,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570540170ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570540170ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -131,7 +131,7 @@ namespace WL
         public static bool BibLORRAZO_EnvoiCustomVersBorneElneTro()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570605706ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570605706ul, 0x70000, 1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
         }
@@ -139,7 +139,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570605706ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570605706ul, 0x70000, 1);
             bModeBib = ((bool)LiaisonInstance.pGetParam(0));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -148,7 +148,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570671242ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570671242ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -162,7 +162,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
             LiaisonInstance.AddParam(sIDMenu);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570671242ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570671242ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             sIDMenu = LiaisonInstance.pGetParam(1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -178,7 +178,7 @@ namespace WL
             LiaisonInstance.AddParam(sIdProduct);
             LiaisonInstance.AddParam(sIDMenu);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570671242ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570671242ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             sIDMenu = LiaisonInstance.pGetParam(1);
             bModeBib = ((bool)LiaisonInstance.pGetParam(2));
@@ -188,7 +188,7 @@ namespace WL
         public static bool BibLORRAZO_EnvoiDetailCustomVersBorneElneTro()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570736778ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570736778ul, 0x70000, 1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
         }
@@ -196,7 +196,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570736778ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570736778ul, 0x70000, 1);
             bModeBib = ((bool)LiaisonInstance.pGetParam(0));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -204,7 +204,7 @@ namespace WL
         public static bool BibLORRAZO_EnvoiAllergeneVersBorneElneTro()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570802314ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570802314ul, 0x70000, 1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
         }
@@ -212,7 +212,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570802314ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570802314ul, 0x70000, 1);
             bModeBib = ((bool)LiaisonInstance.pGetParam(0));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -221,7 +221,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idArtVelmetia);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570867850ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570867850ul, 0x70000, 1);
             idArtVelmetia = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -231,7 +231,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idArtVelmetia);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570867850ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570867850ul, 0x70000, 1);
             idArtVelmetia = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -241,7 +241,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdMenu);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570933386ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570933386ul, 0x70000, 1);
             sIdMenu = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -251,7 +251,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdMenu);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570933386ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570933386ul, 0x70000, 1);
             sIdMenu = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -261,7 +261,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570998922ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570998922ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -271,7 +271,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sIdProduct);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570998922ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235570998922ul, 0x70000, 1);
             sIdProduct = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -281,7 +281,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idArtVelmetia);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235571064458ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235571064458ul, 0x70000, 1);
             idArtVelmetia = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
             return ((bool)Convert.ChangeType(rVal0, typeof(bool)));
@@ -291,7 +291,7 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(idArtVelmetia);
             LiaisonInstance.AddParam(bModeBib);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235571064458ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273235571064458ul, 0x70000, 1);
             idArtVelmetia = LiaisonInstance.pGetParam(0);
             bModeBib = ((bool)LiaisonInstance.pGetParam(1));
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(bool));
@@ -306,7 +306,7 @@ namespace WL
         {
             LiaisonInstance.PrepareAppel();
             LiaisonInstance.AddParam(sMessageErreur);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273549106895998ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273549106895998ul, 0x70000, 1);
             sMessageErreur = LiaisonInstance.pGetParam(0);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(object));
             return (Convert.ChangeType(rVal0, typeof(object)));
@@ -316,19 +316,19 @@ namespace WL
             LiaisonInstance.PrepareAppel();
             // The call passes 0 as its last argument and reads no result, matching the other void
             // wrappers.
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273553401929111ul, 0x70000, (int)0);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273553401929111ul, 0x70000, 0);
         }
         public static string renvoyerStringJsonExempleInsertCommande()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273553401994834ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2241273553401994834ul, 0x70000, 1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(string));
             return ((string)Convert.ChangeType(rVal0, typeof(string)));
         }
         public static string renvoyerStringJsonExempleInsertCommandeAccompteTotal()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2265786559676872949ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2265786559676872949ul, 0x70000, 1);
             object rVal0 = LiaisonInstance.pGetReturnedValue(typeof(string));
             return ((string)Convert.ChangeType(rVal0, typeof(string)));
         }
@@ -341,7 +341,7 @@ namespace WL
             LiaisonInstance.AddParam(sNomCli);
             LiaisonInstance.AddParam(sMailCli);
             LiaisonInstance.AddParam(sCodeClient);
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 1406838102837299784ul, 0x70000, (int)1);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 1406838102837299784ul, 0x70000, 1);
             // This is a plain reference cast: null passes through as null, but a non-string value
             // in the slot throws InvalidCastException.
             sNomCli = ((string)LiaisonInstance.pGetParam(0));
@@ -358,12 +358,12 @@ namespace WL
         public static void TestNOuvelleCOmmande()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 1518801363340791456ul, 0x70000, (int)0);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 1518801363340791456ul, 0x70000, 0);
         }
         public static void SqlToJson()
         {
             LiaisonInstance.PrepareAppel();
-            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 1549221650293539972ul, 0x70000, (int)0);
+            LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 1549221650293539972ul, 0x70000, 0);
         }
     }
 }

@@ -59,7 +59,7 @@ namespace WL
 			// nothing pass 0.
 			m_LiaisonInstance.AppelMethodeInstance("Modif", 1);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 		public virtual bool insertionLignesTablesObjetsComplementaires()
 		{

@@ -59,7 +59,7 @@ namespace WL
 			// caller's variable holds whatever the routine left there.
 			LiaisonInstance.AddParam(sValIdAuto_DocumentBaseVelmetia);
 			m_LiaisonInstance.AppelMethodeInstance("Item_RecuperationDonneesApresAjoutModification", 0);
-			sValIdAuto_DocumentBaseVelmetia = (object)LiaisonInstance.pGetParam(0);
+			sValIdAuto_DocumentBaseVelmetia = LiaisonInstance.pGetParam(0);
 		}
 		/// <summary>
 		/// Values are read back by position in push order: slot 0 goes to the first argument, 1 to
@@ -72,9 +72,9 @@ namespace WL
 			LiaisonInstance.AddParam(sNomRubIdAutoLigneVelmetia);
 			LiaisonInstance.AddParam(sValIdLigneBaseVelmetia);
 			m_LiaisonInstance.AppelMethodeInstance("Item_Objet_RecuperationLigneDocument", 0);
-			sNomTableLigneVelmetia = (object)LiaisonInstance.pGetParam(0);
-			sNomRubIdAutoLigneVelmetia = (object)LiaisonInstance.pGetParam(1);
-			sValIdLigneBaseVelmetia = (object)LiaisonInstance.pGetParam(2);
+			sNomTableLigneVelmetia = LiaisonInstance.pGetParam(0);
+			sNomRubIdAutoLigneVelmetia = LiaisonInstance.pGetParam(1);
+			sValIdLigneBaseVelmetia = LiaisonInstance.pGetParam(2);
 		}
 		/// <summary>
 		/// A null return makes Convert.ChangeType throw InvalidCastException, because bool cannot
@@ -106,11 +106,11 @@ namespace WL
 		{
 			LiaisonInstance.PrepareAppel();
 			// The bool is boxed on the way in.
-			LiaisonInstance.AddParam((object)(bAjoutModification));
+			LiaisonInstance.AddParam(bAjoutModification);
 			m_LiaisonInstance.AppelMethodeInstance("Recup", 1);
 			// Unboxing cast: if slot 0 holds null this throws NullReferenceException, and any
 			// non-bool value throws InvalidCastException.
-			bAjoutModification = ((bool)(object)LiaisonInstance.pGetParam(0));
+			bAjoutModification = ((bool)LiaisonInstance.pGetParam(0));
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(string));
 			return ((string)(System.Convert.ChangeType(returnVal, typeof(string))));
 		}
@@ -121,7 +121,7 @@ namespace WL
 			// caller's variable is replaced from slot 0.
 			LiaisonInstance.AddParam(sValIdAuto);
 			m_LiaisonInstance.AppelMethodeInstance("ecritureCOmmandeSynchroReplicationVelmetia", 0);
-			sValIdAuto = (object)LiaisonInstance.pGetParam(0);
+			sValIdAuto = LiaisonInstance.pGetParam(0);
 		}
 	}
 }

@@ -45,14 +45,14 @@ namespace WL
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
 			// Converting to object leaves the value unchanged, so the caller receives whatever
 			// type the runtime produced.
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 		public virtual object Nouveau()
 		{
 			LiaisonInstance.PrepareAppel();
 			m_LiaisonInstance.AppelMethodeInstance("Nouveau", 1);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 	}
 }

@@ -62,14 +62,14 @@ namespace WL
 			LiaisonInstance.PrepareAppel();
 			m_LiaisonInstance.AppelMethodeInstance("Modif", 1);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 		public virtual object Nouveau()
 		{
 			LiaisonInstance.PrepareAppel();
 			m_LiaisonInstance.AppelMethodeInstance("Nouveau", 1);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 	}
 }

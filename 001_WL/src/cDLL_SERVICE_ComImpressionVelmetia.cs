@@ -33,23 +33,23 @@ namespace WL
 		public cDLL_SERVICE_ComImpressionVelmetia(ref string sOVelmetiaSocketUserToString)
 		{
 			LiaisonInstance.PrepareAppel();
-			LiaisonInstance.AddParam((object)(sOVelmetiaSocketUserToString));
+			LiaisonInstance.AddParam(sOVelmetiaSocketUserToString);
 			m_LiaisonInstance = LiaisonInstance.AlloueInstance(ObdaRiaContexte.m_nContexte, "cDLL_SERVICE_ComImpressionVelmetia", this);
 			#region Instructions de construction de l'objet
 			#endregion
-			sOVelmetiaSocketUserToString = ((string)(object)LiaisonInstance.pGetParam(0));
+			sOVelmetiaSocketUserToString = ((string)LiaisonInstance.pGetParam(0));
 		}
 		public object demandeImpressionDirecte(ref string sTypeActionVelmetia, ref string sIdPieceVelmetia)
 		{
 			LiaisonInstance.PrepareAppel();
-			LiaisonInstance.AddParam((object)(sTypeActionVelmetia));
-			LiaisonInstance.AddParam((object)(sIdPieceVelmetia));
+			LiaisonInstance.AddParam(sTypeActionVelmetia);
+			LiaisonInstance.AddParam(sIdPieceVelmetia);
 			// Both ref strings are rewritten from slots 0 and 1 before the return value is read.
 			m_LiaisonInstance.AppelMethodeInstance("demandeImpressionDirecte", 1);
-			sTypeActionVelmetia = ((string)(object)LiaisonInstance.pGetParam(0));
-			sIdPieceVelmetia = ((string)(object)LiaisonInstance.pGetParam(1));
+			sTypeActionVelmetia = ((string)LiaisonInstance.pGetParam(0));
+			sIdPieceVelmetia = ((string)LiaisonInstance.pGetParam(1));
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 		/// <summary>
 		/// Static, so it can be called without constructing this class; IdCommande and format come
@@ -58,25 +58,25 @@ namespace WL
 		public static object FacturationAutoCommande(ref string IdCommande, ref string format)
 		{
 			LiaisonInstance.PrepareAppel();
-			LiaisonInstance.AddParam((object)(IdCommande));
-			LiaisonInstance.AddParam((object)(format));
+			LiaisonInstance.AddParam(IdCommande);
+			LiaisonInstance.AddParam(format);
 			// Each static wrapper passes its own first number and the same 458752u. The get/set
 			// overload pairs below share an identical pair, so a copied wrapper must keep both
 			// numbers unchanged.
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2211939966008074562ul, 458752u, 1);
-			IdCommande = ((string)(object)LiaisonInstance.pGetParam(0));
-			format = ((string)(object)LiaisonInstance.pGetParam(1));
+			IdCommande = ((string)LiaisonInstance.pGetParam(0));
+			format = ((string)LiaisonInstance.pGetParam(1));
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			return ((object)(System.Convert.ChangeType(returnVal, typeof(object))));
+			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 		public string LanceActionVelmetia(ref string sAction, ref string sIdPieceVelmetia)
 		{
 			LiaisonInstance.PrepareAppel();
-			LiaisonInstance.AddParam((object)(sAction));
-			LiaisonInstance.AddParam((object)(sIdPieceVelmetia));
+			LiaisonInstance.AddParam(sAction);
+			LiaisonInstance.AddParam(sIdPieceVelmetia);
 			m_LiaisonInstance.AppelMethodeInstance("LanceActionVelmetia", 1);
-			sAction = ((string)(object)LiaisonInstance.pGetParam(0));
-			sIdPieceVelmetia = ((string)(object)LiaisonInstance.pGetParam(1));
+			sAction = ((string)LiaisonInstance.pGetParam(0));
+			sIdPieceVelmetia = ((string)LiaisonInstance.pGetParam(1));
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(string));
 			return ((string)(System.Convert.ChangeType(returnVal, typeof(string))));
 		}
@@ -165,9 +165,9 @@ namespace WL
 		public static void UserVelmetiaServeurChargeParam(ref bool bEcriture)
 		{
 			LiaisonInstance.PrepareAppel();
-			LiaisonInstance.AddParam((object)(bEcriture));
+			LiaisonInstance.AddParam(bEcriture);
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2265753496837915239ul, 458752u, 0);
-			bEcriture = ((bool)(object)LiaisonInstance.pGetParam(0));
+			bEcriture = ((bool)LiaisonInstance.pGetParam(0));
 		}
 		/// <summary>
 		/// This overload and the ref overload call the same static target; the only difference is
@@ -186,7 +186,7 @@ namespace WL
 			// sVal is pushed as given, including null, and replaced from slot 0 after the call.
 			LiaisonInstance.AddParam(sVal);
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2274388639875612907ul, 458752u, 1);
-			sVal = (object)LiaisonInstance.pGetParam(0);
+			sVal = LiaisonInstance.pGetParam(0);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(string));
 			return ((string)(System.Convert.ChangeType(returnVal, typeof(string))));
 		}
@@ -202,7 +202,7 @@ namespace WL
 			LiaisonInstance.PrepareAppel();
 			LiaisonInstance.AddParam(sVal);
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2274388871803901047ul, 458752u, 1);
-			sVal = (object)LiaisonInstance.pGetParam(0);
+			sVal = LiaisonInstance.pGetParam(0);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(string));
 			return ((string)(System.Convert.ChangeType(returnVal, typeof(string))));
 		}
@@ -218,7 +218,7 @@ namespace WL
 			LiaisonInstance.PrepareAppel();
 			LiaisonInstance.AddParam(sVal);
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2274389297005762320ul, 458752u, 1);
-			sVal = (object)LiaisonInstance.pGetParam(0);
+			sVal = LiaisonInstance.pGetParam(0);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(string));
 			return ((string)(System.Convert.ChangeType(returnVal, typeof(string))));
 		}
@@ -240,7 +240,7 @@ namespace WL
 			// Same target as the parameterless port accessor; sVal is an object, so any type can
 			// be pushed, and it is rewritten from slot 0.
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2274402800384970519ul, 458752u, 1);
-			sVal = (object)LiaisonInstance.pGetParam(0);
+			sVal = LiaisonInstance.pGetParam(0);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(int));
 			return ((int)(System.Convert.ChangeType(returnVal, typeof(int))));
 		}
@@ -260,7 +260,7 @@ namespace WL
 			LiaisonInstance.PrepareAppel();
 			LiaisonInstance.AddParam(sVal);
 			LiaisonInstance.AppelMethodeStatique(ObdaRiaContexte.m_nContexte, 2275045198896223830ul, 458752u, 1);
-			sVal = (object)LiaisonInstance.pGetParam(0);
+			sVal = LiaisonInstance.pGetParam(0);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(string));
 			return ((string)(System.Convert.ChangeType(returnVal, typeof(string))));
 		}
