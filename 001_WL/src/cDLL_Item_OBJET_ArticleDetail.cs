@@ -4,8 +4,6 @@ namespace WL
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using WLangage.Runtime;
-	using WLangage.Runtime.Attributes;
-	using WLangage.Runtime.Types;
 	/// <summary>
 	/// Forwards every call to the runtime object allocated under the name
 	/// "cDLL_Item_OBJET_ArticleDetail"; this wrapper holds no data other than that link.

@@ -4,8 +4,6 @@ namespace WL
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using WLangage.Runtime;
-	using WLangage.Runtime.Attributes;
-	using WLangage.Runtime.Types;
 	/// <summary>
 	/// Same forwarding pattern as the other item wrappers; only the name given to AlloueInstance
 	/// and the method set differ.

@@ -4,8 +4,6 @@ namespace WL
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using WLangage.Runtime;
-	using WLangage.Runtime.Attributes;
-	using WLangage.Runtime.Types;
 	/// <summary>
 	/// Forwarding wrapper for barcode items; Modif and Nouveau return object here, whereas in the
 	/// Client wrapper they return string.

@@ -4,8 +4,6 @@ namespace WL
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using WLangage.Runtime;
-	using WLangage.Runtime.Attributes;
-	using WLangage.Runtime.Types;
 	/// <summary>
 	/// Forwarding wrapper for stock items, following the same allocation and call pattern as the
 	/// other item wrappers.

@@ -4,8 +4,6 @@ namespace WL
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using WLangage.Runtime;
-	using WLangage.Runtime.Attributes;
-	using WLangage.Runtime.Types;
 	/// <summary>
 	/// Wraps print and invoicing requests plus static settings accessors. Static members go through
 	/// AppelMethodeStatique with the shared context and need no instance.

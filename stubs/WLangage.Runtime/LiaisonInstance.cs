@@ -4,11 +4,6 @@
 using System;
 using System.Collections.Generic;
 
-// Namespaces that the wrappers only name in using lines; a namespace without a type is not seen
-// from another assembly, so each holds one empty type.
-namespace WLangage.Runtime.Attributes { internal static class Vide { } }
-namespace WLangage.Runtime.Types { internal static class Vide { } }
-
 namespace WLangage.Runtime
 {
     public delegate object Factory(LiaisonInstance p);
