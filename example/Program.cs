@@ -1,4 +1,4 @@
-// A caller of both libraries: 001_WL on the WLangage runtime stand-in, then the SQL Server login test.
+// A caller of both libraries: WL on the WLangage runtime stand-in, then the SQL Server login test.
 // Usage: dotnet run --project example -- [<server> <port> <user> <password> <database>]
 using System;
 using TestConnexionSQL;

@@ -1,4 +1,4 @@
-// Plain stand-in of the WLangage runtime for the classes of 001_WL. It keeps the library's
+// Plain stand-in of the WLangage runtime for the classes of WL. It keeps the library's
 // objects, members and call frames, and runs no WLangage code: a procedure call leaves its
 // arguments as they are and gives no result, so a read gives the WLangage empty value of its type.
 using System;
