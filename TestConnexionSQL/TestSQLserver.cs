@@ -15,7 +15,7 @@ namespace TestConnexionSQL
         }
 
         /// <summary>
-        /// Returns true only when Open succeeds and the state reads "Open". Any exception from
+        /// Returns true only when Open succeeds and the state is Open. Any exception from
         /// building or opening the connection gives false, so a bad server, bad login and missing
         /// database all look the same.
         /// </summary>
@@ -37,14 +37,13 @@ namespace TestConnexionSQL
                 // before Open.
                 conn.Close();
                 conn.Open();
-                string stateCONN = conn.State.ToString();
-                if (stateCONN == "Open")
+                if (conn.State == System.Data.ConnectionState.Open)
                 {
                     res = true;
                 }
                 conn.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 res = false;
             }
