@@ -113,8 +113,8 @@ namespace WL
 				LiaisonInstance.PrepareAppel();
 				this.m_LiaisonInstance.GetMembreInstance("m_eCodeRetourHTTP");
 				object returnedValue = LiaisonInstance.pGetReturnedValue(typeof(object));
-				// ChangeType to object returns the value as it is, null included, so callers get
-				// whatever type the runtime produced.
+				// ChangeType to object hands back null or an IConvertible value as it is, and throws
+				// InvalidCastException for any other type, an array or a library object included.
 				return Convert.ChangeType(returnedValue, typeof(object));
 			}
 			set

@@ -41,8 +41,8 @@ namespace WL
 			LiaisonInstance.PrepareAppel();
 			m_LiaisonInstance.AppelMethodeInstance("Modif", 1);
 			object returnVal = LiaisonInstance.pGetReturnedValue(typeof(object));
-			// Converting to object leaves the value unchanged, so the caller receives whatever
-			// type the runtime produced.
+			// ChangeType to object hands back null or an IConvertible value as it is, and throws
+			// InvalidCastException for any other type, an array or a library object included.
 			return System.Convert.ChangeType(returnVal, typeof(object));
 		}
 		public virtual object Nouveau()
